@@ -2044,11 +2044,11 @@ namespace IlboScreenBridge
             {
                 // The session manager is read from the "SessionManager" session key on every call
                 // rather than cached, so it always belongs to the request currently running.
-                ISessionManager s = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage i = s.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The fourth and fifth arguments are passed through as given. The same values are
                 // used for every code this class reports.
-                i.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch
             { }

@@ -1956,17 +1956,17 @@ public class IlboScreenHandler2:IILBO,IContext, IIlboCallOut
 		// exception the caller is about to rethrow.
 		try
 		{
-			ISessionManager ISMgr1;
+			ISessionManager ISManager;
 			// This needs a live request with session state and an entry stored under
 			// "SessionManager". Outside a request, or without that entry, the lookup or cast
 			// throws and the message is dropped without notice.
-			ISMgr1 = ((ISessionManager)((System.Web.HttpContext.Current.Session["SessionManager"])));
-			IMessage IMsg1;
-			IMsg1 = ISMgr1.GetMessageObject();
+			ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+			IMessage IMsg;
+			IMsg = ISManager.GetMessageObject();
 			// The error number goes in first, then the text, then the method label. Every handler
 			// in this class posts through this one call, so a change to the argument order changes
 			// every message the user sees.
-			IMsg1.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
+			IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
 		}
 		catch (System.Exception)
 		{

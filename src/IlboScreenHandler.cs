@@ -271,7 +271,7 @@ namespace IlboScreenBridge
         #endregion
 
         #region IContext Members
-        #region   1FN
+        #region Constructor stages
         /// <summary>
         /// The Constructor_* hooks only wrap and rethrow. They do not report to the session, so
         /// failures at this stage reach the user only through whatever the host does with the
@@ -369,7 +369,7 @@ namespace IlboScreenBridge
             }
         }
         #endregion
-        #region   1FNC
+        #region InitializeControls stages
         /// <summary>
         /// The hooks from here to the end of the region receive the host's context items by ref.
         /// Replacing the reference, not just changing its contents, changes the collection the host
@@ -459,7 +459,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   2FNC
+        #region ResetControls stages
         public void ResetControls_Start(ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -538,7 +538,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   3FNC
+        #region AddViewInfo stages
         public void AddViewInfo_Start(ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -645,7 +645,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   4FNC
+        #region GetControl stages
         /// <summary>
         /// A null return at the _Start stage means no replacement control is supplied.
         /// </summary>
@@ -733,7 +733,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   5FNC
+        #region GetDataItem stages
         /// <summary>
         /// The link, item name and instance are by ref, so a _Start hook could redirect which item
         /// the host reads.
@@ -822,7 +822,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   6FNC
+        #region GetDataItemInstances stages
         public Int64 GetDataItemInstances_Start(ref String sLinkID, ref String sDataItemName, ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -907,7 +907,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   7FNC
+        #region SetDataItem stages
         /// <summary>
         /// The value arrives by ref, so a _Start hook could change what is stored before the host
         /// writes it.
@@ -992,7 +992,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   8FNC
+        #region GetVariable hook
         public IGlobalVariable GetVariable(ref String sVariable, ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -1019,7 +1019,7 @@ namespace IlboScreenBridge
             }
         }
         #endregion
-        #region   9FNC
+        #region PerformTask stages
         /// <summary>
         /// The PerformTask stage hooks differ from the rest: after reporting they return false
         /// instead of rethrowing. A failure here tells the host not to go ahead, and no exception
@@ -1220,7 +1220,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   10FNC
+        #region UpdateScreenData stages
         public void UpdateScreenData_Start(ref String sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -1327,7 +1327,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   11FNC
+        #region PreProcess1 stages
         public Boolean PreProcess1_Start(ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -1410,7 +1410,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   12FNC
+        #region PreProcess2 stages
         public Boolean PreProcess2_Start(ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -1527,7 +1527,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   13FNC
+        #region PreProcess3 stages
         public Boolean PreProcess3_Start(ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -1643,7 +1643,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   14FNC
+        #region GetContextValue stages
         /// <summary>
         /// Null here means the extension supplies no context value of its own.
         /// </summary>
@@ -1731,7 +1731,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   15FNC
+        #region SetContextValue stages
         /// <summary>
         /// The value is by ref, so a _Start hook could change what the host stores.
         /// </summary>
@@ -1812,7 +1812,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   16FNC
+        #region GetScreenData stages
         public void GetScreenData_Start(ref String sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -1891,7 +1891,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   17FNC
+        #region GetTaskData stages
         /// <summary>
         /// Unlike the other hooks, the GetTaskData hooks get no context items collection.
         /// </summary>
@@ -1935,7 +1935,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   18FNC
+        #region GetDisplayURL stages
         /// <summary>
         /// The empty string means the default display URL is kept.
         /// </summary>
@@ -1981,7 +1981,7 @@ namespace IlboScreenBridge
 
         }
         #endregion
-        #region   19FNC
+        #region ExecuteService stages
         /// <summary>
         /// The service name is by ref, so a _Start hook could change which service runs. Returning
         /// true lets the call go ahead.
